@@ -7,7 +7,6 @@ using System.Collections.Generic;
 
 namespace DeviceConnect
 {
-    public delegate void MyDelegate();
 
     public class Device
     {
