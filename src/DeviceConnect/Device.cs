@@ -836,6 +836,7 @@ namespace DeviceConnect
             {
                 return 1;//型変換できなかったときはエラーが返る
             }
+            if (arr_Number == null) return 1;
             //コマンドを作る
             byte[] arr_Command = new byte[21];
             byte[] arr_Recieve = new byte[11];
@@ -919,6 +920,7 @@ namespace DeviceConnect
             {
                 return 1;//型変換できなかったときはエラーが返る
             }
+            if (arr_Number == null) return 1;
 
             //コマンドを作る
             byte[] arr_Command = new byte[23];
@@ -1001,6 +1003,7 @@ namespace DeviceConnect
             {
                 return 1;//型変換できなかったときはエラーが返る
             }
+            if (arr_Number == null) return 1;
 
             //コマンドを作る
             byte[] arr_Command = new byte[23];
@@ -1089,6 +1092,7 @@ namespace DeviceConnect
             {
                 return 1;//型変換できなかったときはエラーが返る
             }
+            if (arr_Number == null) return 1;
 
             //コマンドを作る
             byte[] arr_Command = new byte[25];
@@ -1179,6 +1183,7 @@ namespace DeviceConnect
             {
                 return 1;//型変換できなかったときはエラーが返る
             }
+            if (arr_Number == null) return 1;
 
             //コマンドを作る
             byte[] arr_Command = new byte[25];
@@ -1268,6 +1273,7 @@ namespace DeviceConnect
             {
                 return 1;//型変換できなかったときはエラーが返る
             }
+            if (arr_Number == null) return 1;
 
             //コマンドを作る
             byte[] arr_Command = new byte[25];
