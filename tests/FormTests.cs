@@ -64,11 +64,9 @@ namespace DeviceConnect.Tests
                 string[] expected = { "1", "65000", "-1234", "3000000000", "-123456", "-250" };
                 Form_Main.Array_Item = items;
 
-                Form_Main.Flag_Try_Connect = true;
                 device.Connect();
                 StandIn.Wait(() => device.Status == "● 接続中" && items.Select(i => i.Value_string).SequenceEqual(expected));
                 string connected = device.Status;
-                Form_Main.Flag_Try_Connect = false;
                 device.DisConnect();
 
                 Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, written);

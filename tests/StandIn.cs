@@ -39,7 +39,7 @@ namespace DeviceConnect.Tests
 
         /// <summary>
         /// Opens the main window as Program.Main does and points its device away from the form's
-        /// default 192.168.0.1 (every device watches Form_Main.Flag_Try_Connect for its whole life).
+        /// default 192.168.0.1, so that no test's Connect() can reach that address.
         /// </summary>
         public static Form_Main Open_Main()
         {

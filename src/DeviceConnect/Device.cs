@@ -365,7 +365,6 @@ namespace DeviceConnect
             while (Flag_Work_Delete == false)
             {
                 //接続操作確認
-                Flag_Try_Connect = Form_Main.Flag_Try_Connect;
 
                 //射続フラグの状態と確認フラグが違ったら値会収集スレッドを起動
                 if (Flag_Try_Connect != Flag_Connect)
