@@ -73,6 +73,7 @@ namespace DeviceConnect.Tests
                 Assert.Equal("● 接続中", connected);
                 Assert.Equal(expected, items.Select(i => i.Value_string));
                 Assert.True(StandIn.Wait(() => device.Status == "× 未接続"), device.Status);
+                Assert.True(StandIn.Wait(() => device.Connect_Socket_Read == null), "the read socket is still open");
             }
         }
     }

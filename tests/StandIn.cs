@@ -50,6 +50,15 @@ namespace DeviceConnect.Tests
             return form;
         }
 
+        /// <summary>A device of its own at the stand-in, connected.</summary>
+        public static Device Connected_Device()
+        {
+            Device device = new Device(new[] { "127.0.0.1", Port.ToString(), "0", "255", "1023", "0" });
+            device.Connect();
+            Xunit.Assert.True(Wait(() => device.Status == "● 接続中"), device.Status);
+            return device;
+        }
+
         /// <summary>Pumps the window's messages until the condition holds or 10 s pass.</summary>
         public static bool Wait(Func<bool> condition)
         {

@@ -1,3 +1,6 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using Xunit;
 
 namespace DeviceConnect.Tests
@@ -22,6 +25,31 @@ namespace DeviceConnect.Tests
             Assert.Equal(2, device.Send_Write_Uint("DM", "1", 5));
             Assert.Equal(2, device.Send_Write_Int("DM", "1", 5));
             Assert.Equal(2, device.Send_Write_Float("DM", "1", 5));
+        }
+
+        [Fact]
+        public void Writes_return_3_when_the_controller_answers_with_an_error_end_code()
+        {
+            TcpListener plc = new TcpListener(IPAddress.Loopback, 0);
+            plc.Start();
+            new Thread(() =>
+            {
+                for (int i = 0; i < 6; i++)
+                    using (Socket client = plc.AcceptSocket())
+                    {
+                        client.Receive(new byte[64]);
+                        client.Send(new byte[] { 0xD0, 0x00, 0x00, 0xFF, 0xFF, 0x03, 0x00, 0x02, 0x00, 0x51, 0xC0 });
+                    }
+                plc.Stop();
+            }) { IsBackground = true }.Start();
+            Device device = new Device(new[] { "127.0.0.1", ((IPEndPoint)plc.LocalEndpoint).Port.ToString(), "0", "255", "1023", "0" });
+
+            Assert.Equal(3, device.Send_Write_Bit("R", "00101", true));
+            Assert.Equal(3, device.Send_Write_Ushort("DM", "1", 5));
+            Assert.Equal(3, device.Send_Write_Short("DM", "1", 5));
+            Assert.Equal(3, device.Send_Write_Uint("DM", "1", 5));
+            Assert.Equal(3, device.Send_Write_Int("DM", "1", 5));
+            Assert.Equal(3, device.Send_Write_Float("DM", "1", 5));
         }
     }
 }

@@ -65,17 +65,17 @@ namespace DeviceConnect
         /// <summary>
         /// このデバイスで扱うアイテムの数
         /// </summary>
-        public byte Count_Items { get { return (byte)(Count_16Bit + Count_32Bit); } }
+        public int Count_Items { get { return Count_16Bit + Count_32Bit; } }
 
         /// <summary>
         /// このデバイスで扱う16bitのアイテムの数
         /// </summary>
-        public byte Count_16Bit { get; private set; }
+        public int Count_16Bit { get; private set; }
 
         /// <summary>
         /// このデバイスで扱う32bitのアイテムの数
         /// </summary>
-        public byte Count_32Bit { get; private set; }
+        public int Count_32Bit { get; private set; }
 
         /// <summary>
         /// 接続・非接続状態を返す
@@ -90,7 +90,7 @@ namespace DeviceConnect
         /// <summary>
         /// 削除フラグ
         /// </summary>
-        public bool Flag_Work_Delete { get; private set; }
+        public bool Flag_Work_Delete { get; set; }
 
         /// <summary>
         /// 終了したか判断します
@@ -477,7 +477,7 @@ namespace DeviceConnect
                         case ThreadState.Aborted:
                             break;
                         default:
-                            if (ts == ThreadState.Stopped)
+                            if ((ts & ThreadState.Stopped) != 0)
                                 Thread_Value_Read = null;
                             else
                                 Thread_Value_Read.Abort();
@@ -523,7 +523,7 @@ namespace DeviceConnect
                 t.Start();
                 List_cc_Read.Clear();
 
-                if (Form_Main.Flag_Change_Item == true)
+                if (Form_Main.Flag_Change_Item == true || Array_Item != Form_Main.Array_Item)
                 {
                     Make_Command_00();
                     Array_Item=null;
@@ -583,6 +583,8 @@ namespace DeviceConnect
             if (t != null)t.Dispose();
             t = null;
             Array_Item = null;
+            try { Connect_Socket_Read.Shutdown(SocketShutdown.Both); Connect_Socket_Read.Dispose(); } catch { }
+            Connect_Socket_Read = null;
             Flag_Connect = false;
             Flag_End_Thread_Get_Value = false;
         }
@@ -630,9 +632,9 @@ namespace DeviceConnect
             }
 
             //16ビットと32ビット要素数を記録
-            Count_16Bit = (byte)List_16Bit.Count;
-            Count_32Bit = (byte)List_32Bit.Count;
-            byte Count_Item = (byte)(this.Count_16Bit + this.Count_32Bit);
+            Count_16Bit = List_16Bit.Count;
+            Count_32Bit = List_32Bit.Count;
+            int Count_Item = this.Count_16Bit + this.Count_32Bit;
 
             //書き込む値を作る。(まとめる)
             List<ItemData> List_ItemCommand = new List<ItemData>();
@@ -889,6 +891,8 @@ namespace DeviceConnect
                 Socket_Write = null;
                 ip = null;
                 endpoint = null;
+                if (arr_Recieve[9] != 0x00 || arr_Recieve[10] != 0x00)
+                    return 3;//マジックナンバー。コントローラが終了コードでエラーを返した時はこれ。
                 return 0;
 
             }
@@ -972,6 +976,8 @@ namespace DeviceConnect
                 Socket_Write = null;
                 ip = null;
                 endpoint = null;
+                if (arr_Recieve[9] != 0x00 || arr_Recieve[10] != 0x00)
+                    return 3;//マジックナンバー。コントローラが終了コードでエラーを返した時はこれ。
                 return 0;
 
             }
@@ -1055,6 +1061,8 @@ namespace DeviceConnect
                 Socket_Write = null;
                 ip = null;
                 endpoint = null;
+                if (arr_Recieve[9] != 0x00 || arr_Recieve[10] != 0x00)
+                    return 3;//マジックナンバー。コントローラが終了コードでエラーを返した時はこれ。
 
                 arr_Value = null;
                 arr_Number = null;
@@ -1146,6 +1154,8 @@ namespace DeviceConnect
                 Socket_Write = null;
                 ip = null;
                 endpoint = null;
+                if (arr_Recieve[9] != 0x00 || arr_Recieve[10] != 0x00)
+                    return 3;//マジックナンバー。コントローラが終了コードでエラーを返した時はこれ。
 
                 arr_Value = null;
                 arr_Number = null;
@@ -1236,6 +1246,8 @@ namespace DeviceConnect
                 Socket_Write = null;
                 ip = null;
                 endpoint = null;
+                if (arr_Recieve[9] != 0x00 || arr_Recieve[10] != 0x00)
+                    return 3;//マジックナンバー。コントローラが終了コードでエラーを返した時はこれ。
 
                 arr_Value = null;
                 arr_Number = null;
@@ -1328,6 +1340,8 @@ namespace DeviceConnect
                 Socket_Write = null;
                 ip = null;
                 endpoint = null;
+                if (arr_Recieve[9] != 0x00 || arr_Recieve[10] != 0x00)
+                    return 3;//マジックナンバー。コントローラが終了コードでエラーを返した時はこれ。
 
                 arr_Value = null;
                 arr_Number = null;
