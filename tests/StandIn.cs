@@ -55,7 +55,7 @@ namespace DeviceConnect.Tests
         {
             Device device = new Device(new[] { "127.0.0.1", Port.ToString(), "0", "255", "1023", "0" });
             device.Connect();
-            Xunit.Assert.True(Wait(() => device.Status == "● 接続中"), device.Status);
+            Assert.True(Wait(() => device.Status == "● 接続中"), device.Status);
             return device;
         }
 
