@@ -12,8 +12,8 @@ namespace DeviceConnect
     {
         //コントローラ仕様
         private const int Max_Count_Keyence = 190;
-        private byte Value_00;
-        private byte Value_01;
+        private byte _No_NetWork;
+        private byte _No_PC;
 
         /// <summary>
         /// IPアドレス
@@ -28,12 +28,12 @@ namespace DeviceConnect
         /// <summary>
         /// ネットワーク番号
         /// </summary>
-        public byte No_NetWork { get { return Value_00; } }
+        public byte No_NetWork { get { return _No_NetWork; } }
 
         /// <summary>
         /// PC番号
         /// </summary>
-        public byte No_PC { get { return Value_01; } }
+        public byte No_PC { get { return _No_PC; } }
 
         /// <summary>
         /// I/O番号
@@ -124,12 +124,12 @@ namespace DeviceConnect
         /// <summary>
         /// Value_Readパケットのリスト
         /// </summary>
-        private List<byte[]> List_bb_Read;
+        private List<byte[]> List_Command_Read;
 
         /// <summary>
         /// Value_Readの返信パケットのリスト
         /// </summary>
-        private List<byte[]> List_cc_Read;
+        private List<byte[]> List_Receive_Read;
 
         /// <summary>
         /// PLC値取得スレッド
@@ -207,18 +207,18 @@ namespace DeviceConnect
                 No_Unit = 0;
             }
 
-            List_bb_Read = new List<byte[]>();
-            List_cc_Read = new List<byte[]>();
+            List_Command_Read = new List<byte[]>();
+            List_Receive_Read = new List<byte[]>();
 
             try
             {
-                Value_00 = byte.Parse(_DataArray[2]);
-                Value_01 = byte.Parse(_DataArray[3]);
+                _No_NetWork = byte.Parse(_DataArray[2]);
+                _No_PC = byte.Parse(_DataArray[3]);
             }
             catch
             {
-                Value_00 = 0x00;
-                Value_01 = 0xFF;
+                _No_NetWork = 0x00;
+                _No_PC = 0xFF;
             }
 
             Set_IP(_DataArray[0]);
@@ -311,7 +311,7 @@ namespace DeviceConnect
         {
             try
             {
-                Value_00 = byte.Parse(_netWork);
+                _No_NetWork = byte.Parse(_netWork);
             }
             catch
             {
@@ -324,7 +324,7 @@ namespace DeviceConnect
         {
             try
             {
-                Value_01 = byte.Parse(_no_PC);
+                _No_PC = byte.Parse(_no_PC);
             }
             catch
             {
@@ -467,10 +467,9 @@ namespace DeviceConnect
             {
                 try
                 {
-                    ThreadState ts = Thread_Value_Read.ThreadState;
                     if (Flag_End_Thread_Get_Value == false)
                         Flag_End_Thread_Get_Value = true;//これで値取込スレッドを止めます。
-                    ts = Thread_Value_Read.ThreadState;
+                    ThreadState ts = Thread_Value_Read.ThreadState;
                     switch(ts)
                     {
                         case ThreadState.AbortRequested :
@@ -512,7 +511,7 @@ namespace DeviceConnect
             Make_Command_00();
 
             //コマンドを送付する。
-            List_cc_Read = new List<byte[]>();
+            List_Receive_Read = new List<byte[]>();
             while (Flag_End_Thread_Get_Value == false)
             {
                 try
@@ -521,7 +520,7 @@ namespace DeviceConnect
                 Count_Time_Scan = (Time_Scan_End -Time_Scan_Start).TotalMilliseconds;
                 Time_Scan_Start = DateTime.Now;
                 t.Start();
-                List_cc_Read.Clear();
+                List_Receive_Read.Clear();
 
                 if (Form_Main.Flag_Change_Item == true || Array_Item != Form_Main.Array_Item)
                 {
@@ -533,14 +532,14 @@ namespace DeviceConnect
 
 
                     if (Form_Main.Count_Item != 0)
-                        for (int i = 0; i < List_bb_Read.Count; i++)
+                        for (int i = 0; i < List_Command_Read.Count; i++)
                         {
-                            byte[] arr_Send = List_bb_Read[i];
+                            byte[] arr_Send = List_Command_Read[i];
                             byte[] arr_Receive = new byte[1024];
                             Connect_Socket_Read.Send(arr_Send, arr_Send.Length, SocketFlags.None);
                             Connect_Socket_Read.Receive(arr_Receive, arr_Receive.Length, SocketFlags.None);
 
-                            List_cc_Read.Add(arr_Receive);
+                            List_Receive_Read.Add(arr_Receive);
                             arr_Send = null;
                             arr_Receive = null;
                         }
@@ -572,7 +571,7 @@ namespace DeviceConnect
                                 index_readPos = 11 + 4 * index_commandSet;
                         }
 
-                        Array_Item[Array_ItemIndex[index]].Set_Value(List_cc_Read[i_keta], index_readPos);
+                        Array_Item[Array_ItemIndex[index]].Set_Value(List_Receive_Read[i_keta], index_readPos);
                     }
                 }
                 catch
@@ -609,26 +608,26 @@ namespace DeviceConnect
             List<Int32> List_32_Index = new List<Int32>();
             List<Int32> List_16_Index = new List<Int32>();
 
-            ItemData itemClw;
+            ItemData item;
             for (int k = 0; k < _num_Item; k++)
             {
-                itemClw = _item_data[k];
-                if (itemClw.Type_Value == 0x00||
-                    itemClw.Type_Value == 0x01||
-                    itemClw.Type_Value == 0x02)
+                item = _item_data[k];
+                if (item.Type_Value == 0x00||
+                    item.Type_Value == 0x01||
+                    item.Type_Value == 0x02)
                     {
-                        List_16Bit.Add(itemClw); 
+                        List_16Bit.Add(item); 
                         List_16_Index.Add(k);
                     }
                     else
-                    if(itemClw.Type_Value==0x03||
-                    itemClw.Type_Value == 0x04||
-                    itemClw.Type_Value == 0x05)
+                    if(item.Type_Value==0x03||
+                    item.Type_Value == 0x04||
+                    item.Type_Value == 0x05)
                         {
-                            List_32Bit.Add(itemClw);
+                            List_32Bit.Add(item);
                             List_32_Index.Add(k);
                         }
-                itemClw = null;
+                item = null;
             }
 
             //16ビットと32ビット要素数を記録
@@ -640,7 +639,7 @@ namespace DeviceConnect
             List<ItemData> List_ItemCommand = new List<ItemData>();
             int i_mod = 0;
             int index_count_16Bit = 0;
-            List_bb_Read.Clear();
+            List_Command_Read.Clear();
             for (int j = 0; j < Count_Item; j++)
             {
                 //まとめる
@@ -656,7 +655,7 @@ namespace DeviceConnect
                 i_mod += 1;
                 if (i_mod >= Max_Count_Keyence)
                 {
-                    List_bb_Read.Add(Make_Command_00(List_ItemCommand,index_count_16Bit));
+                    List_Command_Read.Add(Make_Command_00(List_ItemCommand,index_count_16Bit));
                     List_ItemCommand = null;
                     List_ItemCommand = new List<ItemData>();
                     i_mod = 0;
@@ -666,7 +665,7 @@ namespace DeviceConnect
             //2つ以下の値だとここで処理されるのでオンリーワンで
             if (i_mod != 0)
             {
-                List_bb_Read.Add(Make_Command_00(List_ItemCommand, index_count_16Bit));
+                List_Command_Read.Add(Make_Command_00(List_ItemCommand, index_count_16Bit));
                 List_ItemCommand = null;
                 i_mod = 0;
                 index_count_16Bit = 0;
@@ -697,28 +696,26 @@ namespace DeviceConnect
             //リストの値分データを作る。１つのアイテムに対して4byteになる。CC
             byte[] _Commands = new byte[_num_item * 4 + 17];//リードの命令文の長さ
 
-            byte _count_16bit = (byte)_count_16Bit;
-
             //ヘッダ部分書込み
             _Commands[0] = 0x50;//要求
             _Commands[1] = 0x00;//SLMP
-            _Commands[2] = Value_00;//network number(00～FF)
-            _Commands[3] = Value_01;//PC Number(00～FF)
+            _Commands[2] = _No_NetWork;//network number(00～FF)
+            _Commands[3] = _No_PC;//PC Number(00～FF)
             _Commands[4] = (byte)(No_IO & 0xFF);//Request I/O Number Low(00～ff)
             _Commands[5] = (byte)(No_IO >> 8);//Request I/O Number hight(00～03)
             _Commands[6] = No_Unit;//Unit Number
 
-            int item_num_17 = (8 + _num_item * 4);
-            _Commands[7] = (byte)(item_num_17 & 0xFF);//Request Data Length Low(00～ff)
-            _Commands[8] = (byte)(item_num_17 >> 8);//Request Data Length hight(00～ff)
+            int length_Request = (8 + _num_item * 4);
+            _Commands[7] = (byte)(length_Request & 0xFF);//Request Data Length Low(00～ff)
+            _Commands[8] = (byte)(length_Request >> 8);//Request Data Length hight(00～ff)
             _Commands[9] = 0x10;//3E
             _Commands[10] = 0x00;
             _Commands[11] = 0x03;
             _Commands[12] = 0x04;
             _Commands[13] = 0x00;
             _Commands[14] = 0x00;
-            _Commands[15] = _count_16bit;//読込み個数
-            _Commands[16] = (byte)(_num_item - _count_16bit);
+            _Commands[15] = (byte)_count_16Bit;//読込み個数
+            _Commands[16] = (byte)(_num_item - _count_16Bit);
                 
             //アドレス書込み
             for (int i = 0; i < _num_item; i++)
@@ -773,13 +770,12 @@ namespace DeviceConnect
         /// <returns></returns>
         public Int32 Set_Array_ItemIndex(ItemData[] _array)
         {
-            int _retu = 0;
             List<ItemData> List_Items = new List<ItemData>();
             List<Int32> _list_int = new List<int>();
             int _num_item = _array.Length;
            
             //切り分け基本無しで
-            byte _Clw_Type;
+            byte _type_Value;
             Count_16Bit = 0;
             Count_32Bit = 0;
             Array_ItemIndex = null;
@@ -789,8 +785,8 @@ namespace DeviceConnect
                 List_Items.Add(_array[i]);
                 _list_int.Add(i);
                 
-                _Clw_Type= _array[i].Type_Value;
-                switch (_Clw_Type)
+                _type_Value= _array[i].Type_Value;
+                switch (_type_Value)
                     {
                         case 0x00:
                         case 0x01:
@@ -815,7 +811,7 @@ namespace DeviceConnect
             List_Items = null;
             _list_int = null;
 
-            return _retu;
+            return 0;
         }
 
         /// <summary>
