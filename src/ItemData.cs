@@ -39,11 +39,11 @@ namespace DeviceConnect
         public string FloatCount = "F0";
 
         //コンストラクタ
-        public ItemData(string _Data_00, string _Data_01, int _Data_02)
+        public ItemData(string _head, string _address, int _type_Value)
         {
             Address = new byte[4];
-            Set_Address(_Data_00, _Data_01);
-            Type_Value = (byte)_Data_02;
+            Set_Address(_head, _address);
+            Type_Value = (byte)_type_Value;
         }
         public void Set_Address(string _head, string _address)
         {
@@ -63,18 +63,18 @@ namespace DeviceConnect
         //値の書換
         public int Set_Value(Byte[] _data, int _index)
         {
-            int _tmp_Addr = 4;
+            int _count_Byte = 4;
 
             if ( (Type_Value < 3) || 
                  (Type_Value > 5 && Type_Value < 40) )
             {
-                _tmp_Addr = 2;
+                _count_Byte = 2;
             }
 
             try
             {
                 //指定のアドレスに値を保存する
-                for (int i = 0; i < _tmp_Addr; i++)
+                for (int i = 0; i < _count_Byte; i++)
                 {
                     Value_Byte[i] = _data[_index + i];
                 }
