@@ -21,11 +21,11 @@ namespace DeviceConnect
         private Form_Version MyVersion;
         /// <summary>他 参照 No. 初期化用</summary>
         public static int Count_Base = 1;
-        /// <summary>初期化FrDrag</summary>
+        /// <summary>初期化Flag</summary>
         public static bool Flag_Initial = false;
-        /// <summary>Set Item FrDrag</summary>
+        /// <summary>Set Item Flag</summary>
         public static bool Flag_Change_Item = false;
-        /// <summary>Proc Connect FrDrag</summary>
+        /// <summary>Proc Connect Flag</summary>
         public static bool Flag_Try_Connect = false;
         #endregion
 
@@ -212,14 +212,13 @@ namespace DeviceConnect
 
             for(int i = 0;i < length;i++)
             {
-                if ((object)checker == Array_Check_Enable[i])
+                if (checker == Array_Check_Enable[i])
                 {
                     index = i;
                     break;
                 }
             }
 
-            // 1change
             // チェックONならデータ有効か検索
             if (check && ChangeData.Change(Array_CBox_Address_Type[index].Text,Array_TBox_Address_No[index].Text) == null)
             {
@@ -228,7 +227,6 @@ namespace DeviceConnect
                 return;
             }
 
-            // 2change
             // 装飾
             if (check)
             {
@@ -245,7 +243,6 @@ namespace DeviceConnect
                 Array_Label_Value[index].ForeColor = Color.White;
             }
 
-            // 3change
             // Array_ItemData更新
             for (int i = 0; i < Array_Check_Enable.Length; i++)
             {
@@ -269,7 +266,6 @@ namespace DeviceConnect
             Array_CBox_Type[index].Enabled = !check;
             Array_CBox_Address_Type[index].Enabled = !check;
             Array_TBox_Address_No[index].Enabled = !check;
-            // 4change
             // Array_Item
             length = 0;
             index = 0;
