@@ -31,15 +31,14 @@ namespace DeviceConnect
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)157;
+                        ret[0] = 157;
                         break;
                     case "B":
-                        iTmp = Convert.ToUInt32(sNo,16);
-                        i32 = iTmp;
+                        i32 = Convert.ToUInt32(sNo,16);
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)160;
+                        ret[0] = 160;
                         break;
                     case "MR":
                         if (sNo.Length != 5)
@@ -56,7 +55,7 @@ namespace DeviceConnect
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)144;
+                        ret[0] = 144;
                         break;
                     case "LR":
                         if (sNo.Length != 5)
@@ -73,7 +72,7 @@ namespace DeviceConnect
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)146;
+                        ret[0] = 146;
                         break;
                     case "CR":
                         if (sNo.Length != 4)
@@ -90,84 +89,84 @@ namespace DeviceConnect
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)145;
+                        ret[0] = 145;
                         break;
                     case "CM":
                         i32 = Convert.ToUInt32(sNo);
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)169;
+                        ret[0] = 169;
                         break;
                     case "DM":
                         i32 = Convert.ToUInt32(sNo);
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)168;
+                        ret[0] = 168;
                         break;
                     case "EM":
                         i32 = Convert.ToUInt32(sNo)+100000;
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)168;
+                        ret[0] = 168;
                         break;
                     case "FM":
                         i32 = Convert.ToUInt32(sNo);
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)175;
+                        ret[0] = 175;
                         break;
                     case "ZF":
                         i32 = Convert.ToUInt32(sNo);
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)176;
+                        ret[0] = 176;
                         break;
                     case "W":
                         i32 = Convert.ToUInt32(sNo,16);
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)180;
+                        ret[0] = 180;
                         break;
                     case "TN":
                         i32 = Convert.ToUInt32(sNo);
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)194;
+                        ret[0] = 194;
                         break;
                     case "TS":
                         i32 = Convert.ToUInt32(sNo);
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)193;
+                        ret[0] = 193;
                         break;
                     case "CN":
                         i32 = Convert.ToUInt32(sNo);
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)197;
+                        ret[0] = 197;
                         break;
                     case "CS":
                         i32 = Convert.ToUInt32(sNo);
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)196;
+                        ret[0] = 196;
                         break;
                     default:
                         i32 = 0;
                         ret[3] = (Byte)(i32 & 255);
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
-                        ret[0] = (Byte)144;
+                        ret[0] = 144;
                         break;
                 }
             }
@@ -177,7 +176,7 @@ namespace DeviceConnect
                 ret[3] = (Byte)(i32 & 255);
                 ret[2] = (Byte)((i32 & 65280) >> 8);
                 ret[1] = (Byte)((i32 & 16711680) >> 16);
-                ret[0] = (Byte)144;
+                ret[0] = 144;
                 ret = null;
             }
             return ret;
