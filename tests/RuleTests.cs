@@ -19,7 +19,7 @@ namespace DeviceConnect.Tests
             Assert.Equal(new byte[] { 180, 0, 1, 0 }, ChangeData.Change("W", "100"));
             Assert.Equal(new byte[] { 168, 0x01, 0x86, 0xBE }, ChangeData.Change("EM", "30"));
             Assert.Equal(new byte[] { 168, 0, 0, 30 }, ChangeData.Change("DM", "30"));
-            Assert.Equal(new byte[] { 144, 0, 0, 0 }, ChangeData.Change("XX", "30"));
+            Assert.Null(ChangeData.Change("XX", "30"));
             Assert.Null(ChangeData.Change("DM", ""));
             Assert.Null(ChangeData.Change("DM", "1A"));
             Assert.Null(ChangeData.Change("W", "G"));

@@ -167,6 +167,7 @@ namespace DeviceConnect
                         ret[2] = (Byte)((i32 & 65280) >> 8);
                         ret[1] = (Byte)((i32 & 16711680) >> 16);
                         ret[0] = 144;
+                        ret = null;
                         break;
                 }
             }

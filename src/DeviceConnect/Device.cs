@@ -192,7 +192,7 @@ namespace DeviceConnect
             //デフォルト値 を0に
             try
             {
-                No_IO = byte.Parse(_DataArray[4]);
+                No_IO = Int32.Parse(_DataArray[4]);
             }
             catch
             {
@@ -866,7 +866,7 @@ namespace DeviceConnect
 
             IPAddress ip = null;
             IPEndPoint endpoint = null;
-            Socket Socket_Write;
+            Socket Socket_Write = null;
             try
             {
                 //TCPコネクト
@@ -894,6 +894,7 @@ namespace DeviceConnect
             }
             catch
             {
+                if (Socket_Write != null) Socket_Write.Close();
                 return 2;//マジックナンバー。TCPコネクトで内部でエラーが発生した時はこれ。
             }
         }
@@ -950,7 +951,7 @@ namespace DeviceConnect
 
             IPAddress ip = null;
             IPEndPoint endpoint = null;
-            Socket Socket_Write;
+            Socket Socket_Write = null;
             try
             {
                 //TCPコネクト
@@ -979,6 +980,7 @@ namespace DeviceConnect
             }
             catch
             {
+                if (Socket_Write != null) Socket_Write.Close();
                 return 2;//マジックナンバー。TCPコネクトで内部でエラーが発生した時はこれ。
             }
         }
@@ -1035,7 +1037,7 @@ namespace DeviceConnect
 
             IPAddress ip = null;
             IPEndPoint endpoint = null;
-            Socket Socket_Write;
+            Socket Socket_Write = null;
 
             try
             {
@@ -1070,6 +1072,7 @@ namespace DeviceConnect
             }
             catch
             {
+                if (Socket_Write != null) Socket_Write.Close();
                 return 2;//マジックナンバー。TCPコネクトで内部でエラーが発生した時はこれ。
             }
         }
@@ -1129,7 +1132,7 @@ namespace DeviceConnect
 
             IPAddress ip = null;
             IPEndPoint endpoint = null;
-            Socket Socket_Write;
+            Socket Socket_Write = null;
             try
             {
                 //TCPコネクト
@@ -1163,6 +1166,7 @@ namespace DeviceConnect
             }
             catch
             {
+                if (Socket_Write != null) Socket_Write.Close();
                 return 2;//マジックナンバー。TCPコネクトで内部でエラーが発生した時はこれ。
             }
         }
@@ -1221,7 +1225,7 @@ namespace DeviceConnect
 
             IPAddress ip = null;
             IPEndPoint endpoint = null;
-            Socket Socket_Write;
+            Socket Socket_Write = null;
             try
             {
                 //TCPコネクト
@@ -1255,6 +1259,7 @@ namespace DeviceConnect
             }
             catch
             {
+                if (Socket_Write != null) Socket_Write.Close();
                 return 2;//マジックナンバー。TCPコネクトで内部でエラーが発生した時はこれ。
             }
         }
@@ -1314,7 +1319,7 @@ namespace DeviceConnect
 
             IPAddress ip = null;
             IPEndPoint endpoint = null;
-            Socket Socket_Write;
+            Socket Socket_Write = null;
             try
             {
                 //TCPコネクト
@@ -1349,6 +1354,7 @@ namespace DeviceConnect
             }
             catch
             {
+                if (Socket_Write != null) Socket_Write.Close();
                 return 2;//マジックナンバー。TCPコネクトで内部でエラーが発生した時はこれ。
             }
         }
