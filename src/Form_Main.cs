@@ -413,7 +413,8 @@ namespace DeviceConnect
                             value_s32 = Int32.Parse(this.TBox_Value_Send.Text);
                         }
                         catch {
-                            value_s32 = 0;
+                            MessageBox.Show(Data_Alert.Message["16"],Data_Alert.Message["10"],MessageBoxButtons.OK,MessageBoxIcon.Warning);
+                            return;
                         }
                         if (value_s32 != 0)
                         {
@@ -427,7 +428,8 @@ namespace DeviceConnect
                             value_u16 = UInt16.Parse(this.TBox_Value_Send.Text);
                         }
                         catch {
-                            value_u16 = 0;
+                            MessageBox.Show(Data_Alert.Message["16"],Data_Alert.Message["10"],MessageBoxButtons.OK,MessageBoxIcon.Warning);
+                            return;
                         }
                         MyDevice.Send_Write_Ushort(address_type, address_no, value_u16);
                         break;
@@ -438,7 +440,8 @@ namespace DeviceConnect
                             value_s16 = Int16.Parse(this.TBox_Value_Send.Text);
                         }
                         catch {
-                            value_s16 = 0;
+                            MessageBox.Show(Data_Alert.Message["16"],Data_Alert.Message["10"],MessageBoxButtons.OK,MessageBoxIcon.Warning);
+                            return;
                         }
                         MyDevice.Send_Write_Short(address_type, address_no, value_s16);
                         break;
@@ -449,7 +452,8 @@ namespace DeviceConnect
                             value_u32 = UInt32.Parse(this.TBox_Value_Send.Text);
                         }
                         catch {
-                            value_u32 = 0;
+                            MessageBox.Show(Data_Alert.Message["16"],Data_Alert.Message["10"],MessageBoxButtons.OK,MessageBoxIcon.Warning);
+                            return;
                         }
                         MyDevice.Send_Write_Uint(address_type, address_no, value_u32);
                         break;
@@ -460,7 +464,8 @@ namespace DeviceConnect
                             value_s32 = Int32.Parse(this.TBox_Value_Send.Text);
                         }
                         catch {
-                            value_s32 = 0;
+                            MessageBox.Show(Data_Alert.Message["16"],Data_Alert.Message["10"],MessageBoxButtons.OK,MessageBoxIcon.Warning);
+                            return;
                         }
                         MyDevice.Send_Write_Int(address_type, address_no, value_s32);
                         break;
@@ -471,7 +476,8 @@ namespace DeviceConnect
                             value_flt = float.Parse(this.TBox_Value_Send.Text);
                         }
                         catch {
-                            value_flt = 0;
+                            MessageBox.Show(Data_Alert.Message["16"],Data_Alert.Message["10"],MessageBoxButtons.OK,MessageBoxIcon.Warning);
+                            return;
                         }
                         MyDevice.Send_Write_Float(address_type, address_no, value_flt);
                         break;

@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -74,6 +76,43 @@ namespace DeviceConnect.Tests
                 Assert.Equal(expected, items.Select(i => i.Value_string));
                 Assert.True(StandIn.Wait(() => device.Status == "× 未接続"), device.Status);
                 Assert.True(StandIn.Wait(() => device.Connect_Socket_Read == null), "the read socket is still open");
+            }
+        }
+
+        [Fact]
+        public void Send_warns_and_writes_nothing_when_the_value_does_not_parse()
+        {
+            using (Form_Main form = StandIn.Open_Main())
+            {
+                Func<string, Control> find = name => form.Controls.Find(name, true).Single();
+                string[] names = { "TBox_IP_00", "TBox_IP_01", "TBox_IP_02", "TBox_IP_03", "TBox_Port", "TBox_Address_No_Send", "TBox_Value_Send" };
+                string[] texts = { "127", "0", "0", "1", StandIn.Port.ToString(), "2100", "12x" };
+                for (int i = 0; i < names.Length; i++)
+                    find(names[i]).Text = texts[i];
+                ((ComboBox)find("CBox_Address_Type_Send")).SelectedItem = "DM";
+                ((ComboBox)find("CBox_Type_Send")).SelectedIndex = 1;
+                Device device = Form_Main.MyDevice;
+                device.Set_Port(StandIn.Port);
+                Assert.Equal(0, device.Send_Write_Ushort("DM", "2100", 7));
+                string warning = null;
+                Timer closer = new Timer { Interval = 100 };
+                closer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
+                    if (box != null) { warning = box.Text; box.Close(); }
+                };
+                closer.Start();
+
+                typeof(Form_Main).GetMethod("Btn_Send_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                closer.Stop();
+                ItemData item = new ItemData("DM", "2100", 1);
+                Form_Main.Array_Item = new[] { item };
+                device.Connect();
+                StandIn.Wait(() => item.Value_string != "0");
+                device.DisConnect();
+
+                Assert.Equal("警告", warning);
+                Assert.Equal("7", item.Value_string);
             }
         }
     }
